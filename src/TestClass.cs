@@ -1,0 +1,38 @@
+using NUnit.Framework;
+using UnitTestsTutorial;
+
+namespace UnitTestsTutorial
+{
+    [TestFixture]
+    public class TestClass
+    {
+        Bla b;
+
+        /// <summary>
+        /// Runs once per fixture, so both tests share one Bla and its single random num.
+        /// </summary>
+        [TestFixtureSetUp]
+        public void Init()
+        {
+            b = new Bla();
+        }
+
+        [TestFixtureTearDown]
+        public void Dispose()
+        {
+        }
+
+        [Test]
+        public void Test1()
+        {
+            // Passes only if num was 5 and no earlier Factorial call ran on b.
+            Assert.AreEqual(120, this.b.Factorial());
+        }
+
+        [Test]
+        public void Test2()
+        {
+            Assert.AreEqual(720, this.b.Factorial());
+        }
+    }
+}
