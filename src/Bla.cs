@@ -16,9 +16,9 @@ namespace UnitTestsTutorial
             if (num > 1)
             {
                 int r;
-                // Lowers num on each step, leaving it at 1, so later calls return 1.
+                // Lowers num for the recursive call, then puts it back, so every call returns num!.
                 num = (r = num) - 1;
-                return r * Factorial();
+                return Factorial() * (num = r);
             }
             else
                 return 1;

@@ -25,7 +25,7 @@ namespace UnitTestsTutorial
         [Test]
         public void Test1()
         {
-            // Passes only if num was 5 and no earlier Factorial call ran on b.
+            // Passes only if num was 5.
             Assert.AreEqual(120, this.b.Factorial());
         }
 
