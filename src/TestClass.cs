@@ -9,7 +9,7 @@ namespace UnitTestsTutorial
         Bla b;
 
         /// <summary>
-        /// Runs once per fixture, so both tests share one Bla and its single random num.
+        /// Runs once per fixture, so both tests share one Bla; each sets the num it checks.
         /// </summary>
         [TestFixtureSetUp]
         public void Init()
@@ -25,13 +25,14 @@ namespace UnitTestsTutorial
         [Test]
         public void Test1()
         {
-            // Passes only if num was 5.
+            this.b.num = 5;
             Assert.AreEqual(120, this.b.Factorial());
         }
 
         [Test]
         public void Test2()
         {
+            this.b.num = 6;
             Assert.AreEqual(720, this.b.Factorial());
         }
     }
